@@ -1,0 +1,10 @@
+namespace PaymentAgent.agent
+{
+    public enum LogLevel
+    {
+        Debug,
+        Info,
+        Warning,
+        Error,
+    }
+}
