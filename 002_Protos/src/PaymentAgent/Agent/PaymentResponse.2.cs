@@ -4,11 +4,13 @@ namespace PaymentAgent.agent
     {
         Pay,
         Cancel,
+        Approve = Pay,
     }
 
     public enum PaymentMode
     {
         OfflinePg,
         Van,
+        NotSelected = OfflinePg,
     }
 }

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using Protos;
 using Protos.Purchase;
-using static Protos.PaymentAgent;
+using Protos.PaymentAgent;
 
 namespace PaymentAgent.Ksnet
 {

@@ -8,7 +8,7 @@ using System.Globalization;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
-using static Protos.PaymentAgent;
+using Protos.PaymentAgent;
 
 namespace PaymentAgent.kovan
 {
