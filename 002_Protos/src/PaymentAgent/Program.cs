@@ -21,6 +21,7 @@ namespace PaymentAgent
             ServiceBase.Run(new ServiceBase[]
             {
                 new agent.PaymentService(configuration, handler),
+                new PaymentService(),
             });
         }
     }
