@@ -39,7 +39,7 @@ namespace Protos.Common {
       // message order in the encoded descriptor, with property names matching its field names, or
       // reflection binds the wrong types.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Protos.Common.EmptyReflection.Descriptor, global::Google.Api.AnnotationsReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Protos.EmptyReflection.Descriptor, global::Google.Api.AnnotationsReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Protos.Common.VerifyFeatureAvailableCommand), global::Protos.Common.VerifyFeatureAvailableCommand.Parser, new[]{ "TenantId", "Key" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Protos.Common.VerifyFeatureAvailableCommandResponse), global::Protos.Common.VerifyFeatureAvailableCommandResponse.Parser, new[]{ "Data" }, null, null, null, null)

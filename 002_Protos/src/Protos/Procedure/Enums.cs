@@ -122,9 +122,9 @@ namespace Protos.Procedure {
         /// <summary>Field number for the "option_type" field.</summary>
         public const int OptionTypeFieldNumber = 6;
         /// <summary>
-        /// ProductPrice is the default value and counts as unset, so it is never written.
+        /// Unknown is the default value and counts as unset, so it is never written.
         /// </summary>
-        private global::Protos.Procedure.ProductOptionType optionType_ = global::Protos.Procedure.ProductOptionType.ProductPrice;
+        private global::Protos.Procedure.ProductOptionType optionType_ = global::Protos.Procedure.ProductOptionType.Unknown;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::Protos.Procedure.ProductOptionType OptionType {
@@ -171,7 +171,7 @@ namespace Protos.Procedure {
             if (OptionId.Length != 0) hash ^= OptionId.GetHashCode();
             if (OptionTitle.Length != 0) hash ^= OptionTitle.GetHashCode();
             if (optionPrice_ != null) hash ^= OptionPrice.GetHashCode();
-            if (OptionType != global::Protos.Procedure.ProductOptionType.ProductPrice) hash ^= OptionType.GetHashCode();
+            if (OptionType != global::Protos.Procedure.ProductOptionType.Unknown) hash ^= OptionType.GetHashCode();
             if (_unknownFields != null) {
                 hash ^= _unknownFields.GetHashCode();
             }
@@ -195,7 +195,7 @@ namespace Protos.Procedure {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-            // Fields at their default (empty string, null Price, ProductPrice) are left out, and a
+            // Fields at their default (empty string, null Price, Unknown) are left out, and a
             // reader then sees the default, so nothing is lost. These raw tags must match the case
             // labels in InternalMergeFrom.
             if (ProductId.Length != 0) {
@@ -218,7 +218,7 @@ namespace Protos.Procedure {
                 output.WriteRawTag(42);
                 output.WriteMessage(OptionPrice);
             }
-            if (OptionType != global::Protos.Procedure.ProductOptionType.ProductPrice) {
+            if (OptionType != global::Protos.Procedure.ProductOptionType.Unknown) {
                 output.WriteRawTag(48);
                 output.WriteEnum((int) OptionType);
             }
@@ -252,7 +252,7 @@ namespace Protos.Procedure {
             if (optionPrice_ != null) {
                 size += 1 + pb::CodedOutputStream.ComputeMessageSize(OptionPrice);
             }
-            if (OptionType != global::Protos.Procedure.ProductOptionType.ProductPrice) {
+            if (OptionType != global::Protos.Procedure.ProductOptionType.Unknown) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OptionType);
             }
             if (_unknownFields != null) {
@@ -285,9 +285,9 @@ namespace Protos.Procedure {
                 }
                 OptionPrice.MergeFrom(other.OptionPrice);
             }
-            // ProductPrice is the default, so a merge can never turn OptionType back to
-            // ProductPrice.
-            if (other.OptionType != global::Protos.Procedure.ProductOptionType.ProductPrice) {
+            // Unknown is the default, so a merge can never turn OptionType back to
+            // Unknown.
+            if (other.OptionType != global::Protos.Procedure.ProductOptionType.Unknown) {
                 OptionType = other.OptionType;
             }
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -442,12 +442,12 @@ namespace Protos.Procedure {
         /// type 2, and an empty list writes nothing. The int casts keep enum numbers that Badge
         /// does not name.
         /// </summary>
-        private static readonly pb::FieldCodec<global::Protos.Procedure.Badge> _repeated_badges_codec
-            = pb::FieldCodec.ForEnum(34, x => (int) x, x => (global::Protos.Procedure.Badge) x);
-        private readonly pbc::RepeatedField<global::Protos.Procedure.Badge> badges_ = new pbc::RepeatedField<global::Protos.Procedure.Badge>();
+        private static readonly pb::FieldCodec<global::Protos.Badge> _repeated_badges_codec
+            = pb::FieldCodec.ForEnum(34, x => (int) x, x => (global::Protos.Badge) x);
+        private readonly pbc::RepeatedField<global::Protos.Badge> badges_ = new pbc::RepeatedField<global::Protos.Badge>();
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-        public pbc::RepeatedField<global::Protos.Procedure.Badge> Badges {
+        public pbc::RepeatedField<global::Protos.Badge> Badges {
             // There is no setter, so the list stays the same object for the life of the message.
             // Change badges through the collection's own Add and Clear.
             get { return badges_; }

@@ -81,9 +81,9 @@ namespace Protos.Procedure {
     /// <summary>
     /// Tag 106 is (13 &lt;&lt; 3) | 2, so the list is written packed.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Protos.Procedure.Badge> _repeated_badges_codec
-        = pb::FieldCodec.ForEnum(106, x => (int) x, x => (global::Protos.Procedure.Badge) x);
-    private readonly pbc::RepeatedField<global::Protos.Procedure.Badge> badges_ = new pbc::RepeatedField<global::Protos.Procedure.Badge>();
+    private static readonly pb::FieldCodec<global::Protos.Badge> _repeated_badges_codec
+        = pb::FieldCodec.ForEnum(106, x => (int) x, x => (global::Protos.Badge) x);
+    private readonly pbc::RepeatedField<global::Protos.Badge> badges_ = new pbc::RepeatedField<global::Protos.Badge>();
     /// <summary>Field number for the "DisplayChannels" field.</summary>
     public const int DisplayChannelsFieldNumber = 14;
     private static readonly pb::FieldCodec<global::Protos.Procedure.DisplayChannel> _repeated_displayChannels_codec
@@ -95,9 +95,9 @@ namespace Protos.Procedure {
     /// The map is field 15 (122 = (15 &lt;&lt; 3) | 2). Each entry is a nested record whose key
     /// uses tag 10 (field 1, string) and whose value uses tag 18 (field 2, message).
     /// </summary>
-    private static readonly pbc::MapField<string, global::Transls>.Codec _map_translsMap_codec
-        = new pbc::MapField<string, global::Transls>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Transls.Parser), 122);
-    private readonly pbc::MapField<string, global::Transls> translsMap_ = new pbc::MapField<string, global::Transls>();
+    private static readonly pbc::MapField<string, global::Protos.Transls>.Codec _map_translsMap_codec
+        = new pbc::MapField<string, global::Protos.Transls>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Protos.Transls.Parser), 122);
+    private readonly pbc::MapField<string, global::Protos.Transls> translsMap_ = new pbc::MapField<string, global::Protos.Transls>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public ProductOptionContract() {
@@ -253,7 +253,7 @@ namespace Protos.Procedure {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Protos.Procedure.Badge> Badges {
+    public pbc::RepeatedField<global::Protos.Badge> Badges {
       get { return badges_; }
     }
 
@@ -263,7 +263,7 @@ namespace Protos.Procedure {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::MapField<string, global::Transls> TranslsMap {
+    public pbc::MapField<string, global::Protos.Transls> TranslsMap {
       get { return translsMap_; }
     }
 

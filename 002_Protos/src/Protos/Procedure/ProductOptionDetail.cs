@@ -115,7 +115,7 @@ public sealed class ProductOptionDetail : pb::IMessage<ProductOptionDetail>, pb:
 
   /// <summary>Field number for the "type" field.</summary>
   public const int TypeFieldNumber = 4;
-  private global::Protos.Procedure.ProductOptionType type_ = global::Protos.Procedure.ProductOptionType.Unspecified;
+  private global::Protos.Procedure.ProductOptionType type_ = global::Protos.Procedure.ProductOptionType.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "")]
   public global::Protos.Procedure.ProductOptionType Type {
@@ -266,12 +266,12 @@ public sealed class ProductOptionDetail : pb::IMessage<ProductOptionDetail>, pb:
 
   /// <summary>Field number for the "badges" field.</summary>
   public const int BadgesFieldNumber = 14;
-  private static readonly pb::FieldCodec<global::Protos.Procedure.Badge> _repeated_badges_codec
-      = pb::FieldCodec.ForEnum(114, x => (int) x, x => (global::Protos.Procedure.Badge) x);
-  private readonly pbc::RepeatedField<global::Protos.Procedure.Badge> badges_ = new pbc::RepeatedField<global::Protos.Procedure.Badge>();
+  private static readonly pb::FieldCodec<global::Protos.Badge> _repeated_badges_codec
+      = pb::FieldCodec.ForEnum(114, x => (int) x, x => (global::Protos.Badge) x);
+  private readonly pbc::RepeatedField<global::Protos.Badge> badges_ = new pbc::RepeatedField<global::Protos.Badge>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "")]
-  public pbc::RepeatedField<global::Protos.Procedure.Badge> Badges {
+  public pbc::RepeatedField<global::Protos.Badge> Badges {
     get { return badges_; }
   }
 
@@ -288,12 +288,12 @@ public sealed class ProductOptionDetail : pb::IMessage<ProductOptionDetail>, pb:
 
   /// <summary>Field number for the "transls_map" field.</summary>
   public const int TranslsMapFieldNumber = 16;
-  private static readonly pbc::MapField<string, global::Protos.Procedure.Transls>.Codec _map_translsMap_codec
-      = new pbc::MapField<string, global::Protos.Procedure.Transls>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Protos.Procedure.Transls.Parser), 130);
-  private readonly pbc::MapField<string, global::Protos.Procedure.Transls> translsMap_ = new pbc::MapField<string, global::Protos.Procedure.Transls>();
+  private static readonly pbc::MapField<string, global::Protos.Transls>.Codec _map_translsMap_codec
+      = new pbc::MapField<string, global::Protos.Transls>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Protos.Transls.Parser), 130);
+  private readonly pbc::MapField<string, global::Protos.Transls> translsMap_ = new pbc::MapField<string, global::Protos.Transls>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "")]
-  public pbc::MapField<string, global::Protos.Procedure.Transls> TranslsMap {
+  public pbc::MapField<string, global::Protos.Transls> TranslsMap {
     get { return translsMap_; }
   }
 
@@ -348,7 +348,7 @@ public sealed class ProductOptionDetail : pb::IMessage<ProductOptionDetail>, pb:
     if (Id.Length != 0) hash ^= Id.GetHashCode();
     if (Title.Length != 0) hash ^= Title.GetHashCode();
     if (Description.Length != 0) hash ^= Description.GetHashCode();
-    if (Type != global::Protos.Procedure.ProductOptionType.Unspecified) hash ^= Type.GetHashCode();
+    if (Type != global::Protos.Procedure.ProductOptionType.Unknown) hash ^= Type.GetHashCode();
     if (price_ != null) hash ^= Price.GetHashCode();
     if (unit_ != null) hash ^= Unit.GetHashCode();
     if (HasCount) hash ^= Count.GetHashCode();
@@ -383,7 +383,7 @@ public sealed class ProductOptionDetail : pb::IMessage<ProductOptionDetail>, pb:
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "")]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    // Fields are written in field-number order. Empty strings, Unspecified, null messages and
+    // Fields are written in field-number order. Empty strings, Unknown, null messages and
     // false Deleted are skipped, so those values come back as defaults after parsing.
     if (Id.Length != 0) {
       output.WriteRawTag(10);
@@ -397,7 +397,7 @@ public sealed class ProductOptionDetail : pb::IMessage<ProductOptionDetail>, pb:
       output.WriteRawTag(26);
       output.WriteString(Description);
     }
-    if (Type != global::Protos.Procedure.ProductOptionType.Unspecified) {
+    if (Type != global::Protos.Procedure.ProductOptionType.Unknown) {
       output.WriteRawTag(32);
       output.WriteEnum((int) Type);
     }
@@ -453,7 +453,7 @@ public sealed class ProductOptionDetail : pb::IMessage<ProductOptionDetail>, pb:
     if (Description.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Description);
     }
-    if (Type != global::Protos.Procedure.ProductOptionType.Unspecified) {
+    if (Type != global::Protos.Procedure.ProductOptionType.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
     }
     if (price_ != null) {
@@ -496,7 +496,7 @@ public sealed class ProductOptionDetail : pb::IMessage<ProductOptionDetail>, pb:
       return;
     }
     // Scalars are copied only when the source holds a non-default value. Merging therefore cannot
-    // reset Id, Title, Type or Deleted back to empty, Unspecified or false.
+    // reset Id, Title, Type or Deleted back to empty, Unknown or false.
     if (other.Id.Length != 0) {
       Id = other.Id;
     }
@@ -506,7 +506,7 @@ public sealed class ProductOptionDetail : pb::IMessage<ProductOptionDetail>, pb:
     if (other.Description.Length != 0) {
       Description = other.Description;
     }
-    if (other.Type != global::Protos.Procedure.ProductOptionType.Unspecified) {
+    if (other.Type != global::Protos.Procedure.ProductOptionType.Unknown) {
       Type = other.Type;
     }
     // Nested messages are merged field by field into the existing instance, not replaced. A

@@ -224,11 +224,11 @@ namespace Protos.Procedure {
 
     /// <summary>Field number for the "badges" field.</summary>
     public const int BadgesFieldNumber = 14;
-    private static readonly pb::FieldCodec<global::Protos.Procedure.Badge> _repeated_badges_codec
-        = pb::FieldCodec.ForEnum(114, x => (int) x, x => (global::Protos.Procedure.Badge) x);
-    private readonly pbc::RepeatedField<global::Protos.Procedure.Badge> badges_ = new pbc::RepeatedField<global::Protos.Procedure.Badge>();
+    private static readonly pb::FieldCodec<global::Protos.Badge> _repeated_badges_codec
+        = pb::FieldCodec.ForEnum(114, x => (int) x, x => (global::Protos.Badge) x);
+    private readonly pbc::RepeatedField<global::Protos.Badge> badges_ = new pbc::RepeatedField<global::Protos.Badge>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Protos.Procedure.Badge> Badges {
+    public pbc::RepeatedField<global::Protos.Badge> Badges {
       get { return badges_; }
     }
 

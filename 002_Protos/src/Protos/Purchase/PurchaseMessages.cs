@@ -154,10 +154,10 @@ namespace Protos.Purchase {
     /// <summary>Field number for the "modified_status" field.</summary>
     public const int ModifiedStatusFieldNumber = 6;
     /// <summary>
-    /// Unknown is the value treated as unset: it is never written, and a message without field 6
+    /// Unspecified is the value treated as unset: it is never written, and a message without field 6
     /// reads back with this status.
     /// </summary>
-    private global::Protos.Purchase.PurchaseStatus modifiedStatus_ = global::Protos.Purchase.PurchaseStatus.Unknown;
+    private global::Protos.Purchase.PurchaseStatus modifiedStatus_ = global::Protos.Purchase.PurchaseStatus.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Protos.Purchase.PurchaseStatus ModifiedStatus {
       get { return modifiedStatus_; }
@@ -236,7 +236,7 @@ namespace Protos.Purchase {
       hash ^= modifiedItems_.GetHashCode();
       if (RefundedDateTimeUtc.Length != 0) hash ^= RefundedDateTimeUtc.GetHashCode();
       hash ^= canceledTransactions_.GetHashCode();
-      if (ModifiedStatus != global::Protos.Purchase.PurchaseStatus.Unknown) hash ^= ModifiedStatus.GetHashCode();
+      if (ModifiedStatus != global::Protos.Purchase.PurchaseStatus.Unspecified) hash ^= ModifiedStatus.GetHashCode();
       if (HasAssigneeId) hash ^= AssigneeId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -276,7 +276,7 @@ namespace Protos.Purchase {
         output.WriteString(RefundedDateTimeUtc);
       }
       canceledTransactions_.WriteTo(ref output, _repeated_canceledTransactions_codec);
-      if (ModifiedStatus != global::Protos.Purchase.PurchaseStatus.Unknown) {
+      if (ModifiedStatus != global::Protos.Purchase.PurchaseStatus.Unspecified) {
         // Tag 48 is field 6 with wire type 0, so the status that follows is a varint of its
         // integer value.
         output.WriteRawTag(48);
@@ -311,7 +311,7 @@ namespace Protos.Purchase {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(RefundedDateTimeUtc);
       }
       size += canceledTransactions_.CalculateSize(_repeated_canceledTransactions_codec);
-      if (ModifiedStatus != global::Protos.Purchase.PurchaseStatus.Unknown) {
+      if (ModifiedStatus != global::Protos.Purchase.PurchaseStatus.Unspecified) {
         // ComputeEnumSize returns the varint length of the status number, for example 1 byte for
         // any value from 0 to 127.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ModifiedStatus);
@@ -344,7 +344,7 @@ namespace Protos.Purchase {
         RefundedDateTimeUtc = other.RefundedDateTimeUtc;
       }
       canceledTransactions_.Add(other.canceledTransactions_);
-      if (other.ModifiedStatus != global::Protos.Purchase.PurchaseStatus.Unknown) {
+      if (other.ModifiedStatus != global::Protos.Purchase.PurchaseStatus.Unspecified) {
         ModifiedStatus = other.ModifiedStatus;
       }
       // Is decided by presence: a source whose assignee is set to "" overwrites this message's

@@ -467,10 +467,10 @@ namespace Protos.Schedule {
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 12;
     /// <summary>
-    /// Undefined is the starting value and is treated as unset: it is not written, hashed or merged
+    /// Unspecified is the starting value and is treated as unset: it is not written, hashed or merged
     /// over another value.
     /// </summary>
-    private global::Protos.Schedule.ReservationStatus status_ = global::Protos.Schedule.ReservationStatus.Undefined;
+    private global::Protos.Schedule.ReservationStatus status_ = global::Protos.Schedule.ReservationStatus.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Protos.Schedule.ReservationStatus Status {
       get { return status_; }
@@ -557,7 +557,7 @@ namespace Protos.Schedule {
       if (doctor_ != null) hash ^= Doctor.GetHashCode();
       if (funnel_ != null) hash ^= Funnel.GetHashCode();
       if (HasReservationMemo) hash ^= ReservationMemo.GetHashCode();
-      if (Status != global::Protos.Schedule.ReservationStatus.Undefined) hash ^= Status.GetHashCode();
+      if (Status != global::Protos.Schedule.ReservationStatus.Unspecified) hash ^= Status.GetHashCode();
       if (CreatedDateTimeUtc.Length != 0) hash ^= CreatedDateTimeUtc.GetHashCode();
       // The list hash is always mixed in, including when the list is empty.
       hash ^= requestedProcedures_.GetHashCode();
@@ -629,7 +629,7 @@ namespace Protos.Schedule {
         output.WriteRawTag(90);
         output.WriteString(ReservationMemo);
       }
-      if (Status != global::Protos.Schedule.ReservationStatus.Undefined) {
+      if (Status != global::Protos.Schedule.ReservationStatus.Unspecified) {
         // Tag 96 is field 12 with varint wire type; the enum goes out as its integer value.
         output.WriteRawTag(96);
         output.WriteEnum((int) Status);
@@ -682,7 +682,7 @@ namespace Protos.Schedule {
       if (HasReservationMemo) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(ReservationMemo);
       }
-      if (Status != global::Protos.Schedule.ReservationStatus.Undefined) {
+      if (Status != global::Protos.Schedule.ReservationStatus.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (CreatedDateTimeUtc.Length != 0) {
@@ -752,8 +752,8 @@ namespace Protos.Schedule {
       if (other.HasReservationMemo) {
         ReservationMemo = other.ReservationMemo;
       }
-      // An Undefined status in the source never overwrites a status already set here.
-      if (other.Status != global::Protos.Schedule.ReservationStatus.Undefined) {
+      // An Unspecified status in the source never overwrites a status already set here.
+      if (other.Status != global::Protos.Schedule.ReservationStatus.Unspecified) {
         Status = other.Status;
       }
       if (other.CreatedDateTimeUtc.Length != 0) {

@@ -60,7 +60,7 @@ namespace Protos.Schedule.Flow {
 
     /// <summary>Field number for the "Step" field.</summary>
     public const int StepFieldNumber = 2;
-    private global::Protos.Schedule.Flow.FlowStep step_ = global::Protos.Schedule.Flow.FlowStep.Unspecified;
+    private global::Protos.Schedule.Flow.FlowStep step_ = global::Protos.Schedule.Flow.FlowStep.FlowStatusUnspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Protos.Schedule.Flow.FlowStep Step {
       get { return step_; }
@@ -162,7 +162,7 @@ namespace Protos.Schedule.Flow {
     public override int GetHashCode() {
       int hash = 1;
       if (Id.Length != 0) hash ^= Id.GetHashCode();
-      if (Step != global::Protos.Schedule.Flow.FlowStep.Unspecified) hash ^= Step.GetHashCode();
+      if (Step != global::Protos.Schedule.Flow.FlowStep.FlowStatusUnspecified) hash ^= Step.GetHashCode();
       if (ZoneId.Length != 0) hash ^= ZoneId.GetHashCode();
       if (visitor_ != null) hash ^= Visitor.GetHashCode();
       if (StepUpdatedDateTimeUtc.Length != 0) hash ^= StepUpdatedDateTimeUtc.GetHashCode();
@@ -190,7 +190,7 @@ namespace Protos.Schedule.Flow {
         output.WriteRawTag(10);
         output.WriteString(Id);
       }
-      if (Step != global::Protos.Schedule.Flow.FlowStep.Unspecified) {
+      if (Step != global::Protos.Schedule.Flow.FlowStep.FlowStatusUnspecified) {
         output.WriteRawTag(16);
         output.WriteEnum((int) Step);
       }
@@ -226,7 +226,7 @@ namespace Protos.Schedule.Flow {
       if (Id.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
       }
-      if (Step != global::Protos.Schedule.Flow.FlowStep.Unspecified) {
+      if (Step != global::Protos.Schedule.Flow.FlowStep.FlowStatusUnspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Step);
       }
       if (ZoneId.Length != 0) {
@@ -259,7 +259,7 @@ namespace Protos.Schedule.Flow {
       if (other.Id.Length != 0) {
         Id = other.Id;
       }
-      if (other.Step != global::Protos.Schedule.Flow.FlowStep.Unspecified) {
+      if (other.Step != global::Protos.Schedule.Flow.FlowStep.FlowStatusUnspecified) {
         Step = other.Step;
       }
       if (other.ZoneId.Length != 0) {
@@ -399,9 +399,9 @@ namespace Protos.Schedule.Flow {
 
     /// <summary>Field number for the "Counselor" field.</summary>
     public const int CounselorFieldNumber = 2;
-    private global::Protos.Schedule.Flow.Counselor counselor_;
+    private global::Protos.Schedule.Counselor counselor_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Protos.Schedule.Flow.Counselor Counselor {
+    public global::Protos.Schedule.Counselor Counselor {
       get { return counselor_; }
       set {
         counselor_ = value;
@@ -486,7 +486,7 @@ namespace Protos.Schedule.Flow {
       }
       if (other.counselor_ != null) {
         if (counselor_ == null) {
-          Counselor = new global::Protos.Schedule.Flow.Counselor();
+          Counselor = new global::Protos.Schedule.Counselor();
         }
         Counselor.MergeFrom(other.Counselor);
       }
@@ -515,7 +515,7 @@ namespace Protos.Schedule.Flow {
           }
           case 18: {
             if (counselor_ == null) {
-              Counselor = new global::Protos.Schedule.Flow.Counselor();
+              Counselor = new global::Protos.Schedule.Counselor();
             }
             input.ReadMessage(Counselor);
             break;
@@ -572,9 +572,9 @@ namespace Protos.Schedule.Flow {
 
     /// <summary>Field number for the "Doctor" field.</summary>
     public const int DoctorFieldNumber = 2;
-    private global::Protos.Schedule.Flow.Doctor doctor_;
+    private global::Protos.Schedule.Doctor doctor_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Protos.Schedule.Flow.Doctor Doctor {
+    public global::Protos.Schedule.Doctor Doctor {
       get { return doctor_; }
       set {
         doctor_ = value;
@@ -659,7 +659,7 @@ namespace Protos.Schedule.Flow {
       }
       if (other.doctor_ != null) {
         if (doctor_ == null) {
-          Doctor = new global::Protos.Schedule.Flow.Doctor();
+          Doctor = new global::Protos.Schedule.Doctor();
         }
         Doctor.MergeFrom(other.Doctor);
       }
@@ -688,7 +688,7 @@ namespace Protos.Schedule.Flow {
           }
           case 18: {
             if (doctor_ == null) {
-              Doctor = new global::Protos.Schedule.Flow.Doctor();
+              Doctor = new global::Protos.Schedule.Doctor();
             }
             input.ReadMessage(Doctor);
             break;

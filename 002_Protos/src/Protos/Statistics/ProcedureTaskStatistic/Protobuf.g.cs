@@ -605,11 +605,11 @@ public sealed class ProcedureTaskStatistic : pb::IMessage<ProcedureTaskStatistic
 
     /// <summary>Field number for the "visitor_phone" field.</summary>
     public const int VisitorPhoneFieldNumber = 26;
-    private global::Phone visitorPhone_;
+    private global::Protos.Phone visitorPhone_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ApiDesign", "RS0030:Do not use banned APIs", Justification = "Generated code always uses parameterless constructor, but linker used for Xamarin is not aware of this")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Phone VisitorPhone {
+    public global::Protos.Phone VisitorPhone {
       get { return visitorPhone_; }
       set {
         visitorPhone_ = value;
@@ -618,13 +618,13 @@ public sealed class ProcedureTaskStatistic : pb::IMessage<ProcedureTaskStatistic
 
     /// <summary>Field number for the "visitor_gender" field.</summary>
     public const int VisitorGenderFieldNumber = 27;
-    private readonly static global::Gender VisitorGenderDefaultValue = global::Gender.Unspecified;
+    private readonly static global::Protos.Gender VisitorGenderDefaultValue = global::Protos.Gender.Unspecified;
 
-    private global::Gender visitorGender_;
+    private global::Protos.Gender visitorGender_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("ApiDesign", "RS0030:Do not use banned APIs", Justification = "Generated code always uses parameterless constructor, but linker used for Xamarin is not aware of this")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Gender VisitorGender {
+    public global::Protos.Gender VisitorGender {
       get { if ((_hasBits0 & 2) != 0) { return visitorGender_; } else { return VisitorGenderDefaultValue; } }
       set {
         _hasBits0 |= 2;
@@ -1260,7 +1260,7 @@ public sealed class ProcedureTaskStatistic : pb::IMessage<ProcedureTaskStatistic
       }
       if (other.visitorPhone_ != null) {
         if (visitorPhone_ == null) {
-          VisitorPhone = new global::Phone();
+          VisitorPhone = new global::Protos.Phone();
         }
         VisitorPhone.MergeFrom(other.VisitorPhone);
       }
@@ -1415,13 +1415,13 @@ public sealed class ProcedureTaskStatistic : pb::IMessage<ProcedureTaskStatistic
           }
           case 210: {
             if (visitorPhone_ == null) {
-              VisitorPhone = new global::Phone();
+              VisitorPhone = new global::Protos.Phone();
             }
             input.ReadMessage(VisitorPhone);
             break;
           }
           case 216: {
-            VisitorGender = (global::Gender) input.ReadEnum();
+            VisitorGender = (global::Protos.Gender) input.ReadEnum();
             break;
           }
           case 226: {
