@@ -193,7 +193,7 @@ namespace PaymentAgent.agent
                     Card = command.Method != PaymentMethod.Card ? null : new CardPaymentConfiguration
                     {
                         CardNumber = paymentResponse.CardNumber,
-                        Company = new CardCompany
+                        Company = new Protos.PaymentAgent.CardCompany
                         {
                             Name = paymentResponse.CardCompany,
                         },
@@ -201,7 +201,7 @@ namespace PaymentAgent.agent
                     },
                     EasyPay = command.Method != PaymentMethod.EasyPay ? null : new EasyPayPaymentConfiguration
                     {
-                        Provider = new EasyPayProvider
+                        Provider = new Protos.PaymentAgent.EasyPayProvider
                         {
                             Name = paymentResponse.EasyPayProvider,
                         },
