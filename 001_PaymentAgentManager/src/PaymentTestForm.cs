@@ -139,6 +139,8 @@ namespace PaymentAgentManager
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                 request.Method = "POST";
+                // Mono sends a body-less POST without Content-Length, and its HttpListener answers 411.
+                request.ContentLength = 0;
 
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 {
