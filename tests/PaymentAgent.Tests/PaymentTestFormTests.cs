@@ -20,10 +20,12 @@ namespace PaymentAgent.Tests
         public PaymentTestFormTests(AgentFixture agent)
         {
             this.agent = agent;
-            Dispose();
+            DeleteCsv();
         }
 
-        public void Dispose()
+        public void Dispose() => DeleteCsv();
+
+        void DeleteCsv()
         {
             if (File.Exists(csv))
             {
