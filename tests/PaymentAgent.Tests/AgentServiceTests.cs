@@ -269,6 +269,14 @@ namespace PaymentAgent.Tests
             AssertError(body, "InvalidCommandException", key);
         }
 
+        [Fact]
+        public void RequestThatFailsOtherwiseIsAnswered500()
+        {
+            agent.Use("KSNET");
+            var businessReceiptWithoutBusiness = "{\"type\":\"BUSINESS\",\"price\":{\"value\":11000}}";
+            Assert.Equal(HttpStatusCode.InternalServerError, agent.Post("create-cash-receipt", businessReceiptWithoutBusiness).Status);
+        }
+
         [Theory]
         [InlineData("KSNET")]
         [InlineData("KOVAN")]

@@ -26,7 +26,7 @@ namespace PaymentAgent.Tests
         [Theory]
         [InlineData(11000, 500, 500)]
         [InlineData(11000, null, 1000)]
-        [InlineData(10999, 0, 990)]
+        [InlineData(10999, 0, 999)]
         public void TaxIsTheGivenVatElseTenOver110OfThePrice(int price, int? vat, int tax)
         {
             var vatAmount = vat == null ? null : new PriceAmount { Value = vat.Value };

@@ -102,6 +102,15 @@ namespace PaymentAgent.agent
                 catch (Exception e)
                 {
                     Logger.Instance.LogError("[Handle Exception]:" + e.Message);
+                    try
+                    {
+                        context.Response.StatusCode = (int)HttpStatusCode.InternalServerError;
+                        context.Response.Close();
+                    }
+                    catch (Exception)
+                    {
+                        context.Response.Abort();
+                    }
                 }
             }
         }
@@ -565,7 +574,7 @@ namespace PaymentAgent.agent
 
         private int CalculateTax(int amount)
         {
-            return amount / 110 * 10;
+            return (int)((long)amount * 10 / 110);
         }
 
         protected override void Dispose(bool disposing)
