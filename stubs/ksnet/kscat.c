@@ -22,7 +22,7 @@
  *     192 installment or receipt type(2) 194 amount(12) 206 tip(12) 218 tax(12) 230 supply(12)
  *     272 original approval number(12; QB 30) 284 original date yyMMdd KST(6; QB at 302)
  *     QB only: 471 barcode length(4) 475 barcode data(646)
- *   BQ: STX "0020" "BQ" ETX CR
+ *   BQ: STX "0020" "BQ" working type(16 spaces) ETX CR
  * Replies:
  *   IC, HK: 0 length(4) 4 STX 5 service 7 "01" 9 0210 | 0430 13 "N" 14 terminal id 28 serial
  *     40 result O | X 41 result code(4) 49 date yyMMddHHmmss local(12) 62 message(16: card
@@ -34,7 +34,8 @@
  *     254 transaction index(20) 274 merchant id(20) 296 easy-pay provider(16)
  *     312 amount 324 tax 336 supply 348 tip(12 each) 360 installment(2) 560 masked barcode(100)
  *     660 ETX CR
- *   BQ: STX length(4) "BQ" result "0000" entry mode(1) data length(4) data ETX CR
+ *   BQ: STX length(4) "BQ" result "0000" entry mode(1) data length(4) data ETX CR, or "9999" and
+ *     no data when the request's length is not its byte count after the length
  */
 #include <ctype.h>
 #include <errno.h>
@@ -244,10 +245,21 @@ static int take_barcode(const char *barcode)
 }
 
 /* BQ: scans the customer's one-time payment barcode (17 random digits and a Luhn check digit). */
-static int read_barcode(unsigned char *reply)
+static int read_barcode(const unsigned char *req, int req_len, unsigned char *reply)
 {
-    char code[19], body[64];
+    char code[19], body[64], length[5];
     int i, sum = 0, digit, len;
+
+    memcpy(length, req + 1, 4);
+    length[4] = '\0';
+    if (atoi(length) != req_len - 5) {
+        len = snprintf(body, sizeof body, "BQ9999%c%c", ETX, CR);
+        reply[0] = STX;
+        sprintf((char *)reply + 1, "%04d", len);
+        memcpy(reply + 5, body, (size_t)len);
+        printf("BQ refused: length %s, %d bytes\n", length, req_len - 5);
+        return 5 + len;
+    }
 
     for (i = 0; i < 17; i++)
         code[i] = (char)('0' + random() % 10);
@@ -469,7 +481,7 @@ int main(int argc, char **argv)
         len = read_telegram(client, request);
         if (len > 0) {
             if (len >= 7 && request[0] == STX && memcmp(request + 5, "BQ", 2) == 0)
-                reply_len = read_barcode(reply);
+                reply_len = read_barcode(request, len, reply);
             else
                 reply_len = approve(request, len, reply);
             for (sent = 0; sent < reply_len; sent += n) {

@@ -460,7 +460,7 @@ namespace PaymentAgent.Ksnet
             var telegramLengthString = telegramLength.ToString("D4");
             // Here STX comes before the length, whereas the approval builders place the length
             // ahead of STX.
-            var request = stx + telegramLengthString + headerServiceCode + etx + etr;
+            var request = stx + telegramLengthString + headerServiceCode + headerWorkingType + etx + etr;
 
             // Send the request and receive the response
             if (KsnetWrapper.Approve(telegramReceiving, _ip, _port, request) <= 0)
