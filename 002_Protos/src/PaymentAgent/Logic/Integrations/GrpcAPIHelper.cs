@@ -98,33 +98,39 @@ namespace PaymentAgent.Logic.Integrations
 
                         // A new channel is built for each request from the address stored at
                         // construction.
-                        var channelData = GrpcChannel.ForAddress(grpcBaseUrl);
-                        var client = new AgentServiceClient(channelData);
-                        // This is a blocking call, so the calling thread waits for the reply.
-                        var replyData = client.PaymentCybersouceCallback(grpcRequestCybersouceData, GetHeader());
+                        using (var channelData = GrpcChannel.ForAddress(grpcBaseUrl))
+                        {
+                            var client = new AgentServiceClient(channelData);
+                            // This is a blocking call, so the calling thread waits for the reply.
+                            var replyData = client.PaymentCybersouceCallback(grpcRequestCybersouceData, GetHeader());
 
-                        // A protobuf message's ToString gives its JSON text, and that text is what
-                        // callers receive.
-                        return replyData.ToString();
+                            // A protobuf message's ToString gives its JSON text, and that text is what
+                            // callers receive.
+                            return replyData.ToString();
+                        }
 
                     case "grpc/getPaymentCreditLink":
                         // The body is passed through unchanged as the reservation id.
                         var grpcRequestData = new PaymentGatewayCreditLinkRequest { ReservationId = body };
 
-                        var channelGetCreditLinkData = GrpcChannel.ForAddress(grpcBaseUrl);
-                        var clientGetCreditLink = new AgentServiceClient(channelGetCreditLinkData);
-                        var replyGetCreditlinkData = clientGetCreditLink.PaymentGetCreditLink(grpcRequestData, GetHeader());
+                        using (var channelGetCreditLinkData = GrpcChannel.ForAddress(grpcBaseUrl))
+                        {
+                            var clientGetCreditLink = new AgentServiceClient(channelGetCreditLinkData);
+                            var replyGetCreditlinkData = clientGetCreditLink.PaymentGetCreditLink(grpcRequestData, GetHeader());
 
-                        return replyGetCreditlinkData.ToString();
+                            return replyGetCreditlinkData.ToString();
+                        }
 
                     case "grpc/getReservationInfo":
                         var grpcRequestReservationData = new ReservationInfoRequest { ReservationId = body };
 
-                        var channelReservationData = GrpcChannel.ForAddress(grpcBaseUrl);
-                        var clientReservation = new AgentServiceClient(channelReservationData);
-                        var replyReservationData = clientReservation.GetReservationInfo(grpcRequestReservationData, GetHeader());
+                        using (var channelReservationData = GrpcChannel.ForAddress(grpcBaseUrl))
+                        {
+                            var clientReservation = new AgentServiceClient(channelReservationData);
+                            var replyReservationData = clientReservation.GetReservationInfo(grpcRequestReservationData, GetHeader());
 
-                        return replyReservationData.ToString();
+                            return replyReservationData.ToString();
+                        }
 
                     default:
                         return null;
