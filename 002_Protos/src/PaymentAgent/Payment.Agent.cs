@@ -54,9 +54,19 @@ namespace PaymentAgent
         {
             try
             {
-                // The dispatcher runs on a pool thread so OnStart can return. Its exceptions stay
-                // in the task; this catch only sees failures to schedule it.
-                Task.Run(() => { new DispatcherHelper().TaskStart(); });
+                // The dispatcher runs on a pool thread so OnStart can return. Its exceptions are
+                // logged inside the task; this catch only sees failures to schedule it.
+                Task.Run(() =>
+                {
+                    try
+                    {
+                        new DispatcherHelper().TaskStart();
+                    }
+                    catch (Exception taskEx)
+                    {
+                        logger.Error(taskEx.ToString());
+                    }
+                });
             }
             catch (Exception ex)
             {
