@@ -199,9 +199,8 @@ namespace PaymentAgentManager
 
         private int CalculateTax(int amount)
         {
-            // Takes 10/110 of the amount with integer division first: 11000 gives 1000, 10999
-            // gives 990, and anything under 110 gives 0.
-            return (amount / 110) * 10;
+            // Takes 10/110 of the amount, rounded down: 11000 gives 1000 and 10999 gives 999.
+            return (int)((long)amount * 10 / 110);
         }
 
         private void PaymentListView_CellClick(object sender, DataGridViewCellEventArgs e)
