@@ -83,30 +83,36 @@ namespace PaymentAgent.Logic.Integrations
                         };
 
                         // A new channel is created for each request.
-                        var channelData = GrpcChannel.ForAddress(grpcBaseUrl);
-                        var client = new AgentService.AgentServiceClient(channelData);
-                        var replyData = client.PaymentCybersouceCallback(grpcRequestCybersouceData, GetHeader());
+                        using (var channelData = GrpcChannel.ForAddress(grpcBaseUrl))
+                        {
+                            var client = new AgentService.AgentServiceClient(channelData);
+                            var replyData = client.PaymentCybersouceCallback(grpcRequestCybersouceData, GetHeader());
 
-                        // The reply's ToString gives JSON text.
-                        return replyData.ToString();
+                            // The reply's ToString gives JSON text.
+                            return replyData.ToString();
+                        }
 
                     case "grpc/PaymentGetCreditLink":
                         var grpcRequestData = new Protos.PaymentGatewayCreditLinkRequest { ReservationId = body };
 
-                        var channelGetCreditLinkData = GrpcChannel.ForAddress(grpcBaseUrl);
-                        var clientGetCreditLink = new AgentService.AgentServiceClient(channelGetCreditLinkData);
-                        var replyGetCreditlinkData = clientGetCreditLink.PaymentGetCreditLink(grpcRequestData, GetHeader());
+                        using (var channelGetCreditLinkData = GrpcChannel.ForAddress(grpcBaseUrl))
+                        {
+                            var clientGetCreditLink = new AgentService.AgentServiceClient(channelGetCreditLinkData);
+                            var replyGetCreditlinkData = clientGetCreditLink.PaymentGetCreditLink(grpcRequestData, GetHeader());
 
-                        return replyGetCreditlinkData.ToString();
+                            return replyGetCreditlinkData.ToString();
+                        }
 
                     case "grpc/GetReservationInfo":
                         var grpcRequestReservationData = new Protos.ReservationInfoRequest { ReservationId = body };
 
-                        var channelReservationData = GrpcChannel.ForAddress(grpcBaseUrl);
-                        var clientReservation = new AgentService.AgentServiceClient(channelReservationData);
-                        var replyReservationData = clientReservation.GetReservationInfo(grpcRequestReservationData, GetHeader());
+                        using (var channelReservationData = GrpcChannel.ForAddress(grpcBaseUrl))
+                        {
+                            var clientReservation = new AgentService.AgentServiceClient(channelReservationData);
+                            var replyReservationData = clientReservation.GetReservationInfo(grpcRequestReservationData, GetHeader());
 
-                        return replyReservationData.ToString();
+                            return replyReservationData.ToString();
+                        }
 
                     // An unknown route returns null without making a call.
                     default:
