@@ -91,7 +91,6 @@ namespace PaymentAgent.Ksnet
             // Must stay 4096 bytes to match SizeConst in the delegate, because the native side
             // writes the reply into it.
             byte[] telegramReceiving = new byte[4096];
-            string telegramSending = string.Empty;
             string filler = string.Empty;
             string stx = Convert.ToChar(02).ToString(); // STX
             string etx = Convert.ToChar(03).ToString(); // ETX
@@ -218,7 +217,6 @@ namespace PaymentAgent.Ksnet
         public PaymentResponse ProcessCashPayment(PaymentType paymentType, string terminalId, int amount, DateTime transactionDateTimeUtc, string approvalNumber, string cashReceiptNumber, CashReceiptType cashReceiptType, int tax)
         {
             byte[] telegramReceiving = new byte[4096];
-            string telegramSending = string.Empty;
             string filler = string.Empty;
             string stx = Convert.ToChar(02).ToString(); // STX
             string etx = Convert.ToChar(03).ToString(); // ETX
@@ -324,8 +322,6 @@ namespace PaymentAgent.Ksnet
             int amount, int tax, DateTime transactionDateTimeUtc, string approvalNumber)
         {
             byte[] telegramReceiving = new byte[4096];
-            string telegramSending = string.Empty;
-            string awCompanyCode = string.Empty;
             string stx = Convert.ToChar(02).ToString(); // STX
             string etx = Convert.ToChar(03).ToString(); // ETX
             string etr = Convert.ToChar(13).ToString(); // ETR

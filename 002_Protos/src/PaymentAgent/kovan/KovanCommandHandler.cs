@@ -456,8 +456,6 @@ namespace PaymentAgent.kovan
             // The amount is kept as 9-digit text because the second approval subtracts from it.
             string ufAmount = Convert.ToString(amount).PadLeft(9, '0');
             KovanAuthPlusSetInit();
-            byte[] tStr = new byte[1024];
-            byte[] tStr2 = new byte[1024];
             int rTrue = KovanAuthPlus(
             tcode,             //거래구분
             tid,               //단말기번호
