@@ -254,34 +254,30 @@ static int read_barcode(const unsigned char *req, int req_len, unsigned char *re
     length[4] = '\0';
     if (atoi(length) != req_len - 5) {
         len = snprintf(body, sizeof body, "BQ9999%c%c", ETX, CR);
-        reply[0] = STX;
-        sprintf((char *)reply + 1, "%04d", len);
-        memcpy(reply + 5, body, (size_t)len);
         printf("BQ refused: length %s, %d bytes\n", length, req_len - 5);
-        return 5 + len;
-    }
-
-    for (i = 0; i < 17; i++)
-        code[i] = (char)('0' + random() % 10);
-    for (i = 16; i >= 0; i--) {
-        digit = code[i] - '0';
-        if ((16 - i) % 2 == 0) {
-            digit *= 2;
-            if (digit > 9)
-                digit -= 9;
+    } else {
+        for (i = 0; i < 17; i++)
+            code[i] = (char)('0' + random() % 10);
+        for (i = 16; i >= 0; i--) {
+            digit = code[i] - '0';
+            if ((16 - i) % 2 == 0) {
+                digit *= 2;
+                if (digit > 9)
+                    digit -= 9;
+            }
+            sum += digit;
         }
-        sum += digit;
-    }
-    code[17] = (char)('0' + (10 - sum % 10) % 10);
-    code[18] = '\0';
-    snprintf(issued_barcodes[next_issued], sizeof issued_barcodes[0], "%s", code);
-    next_issued = (next_issued + 1) % ISSUED_BARCODES;
+        code[17] = (char)('0' + (10 - sum % 10) % 10);
+        code[18] = '\0';
+        snprintf(issued_barcodes[next_issued], sizeof issued_barcodes[0], "%s", code);
+        next_issued = (next_issued + 1) % ISSUED_BARCODES;
 
-    len = snprintf(body, sizeof body, "BQ0000%c%04d%s%c%c", BARCODE_ENTRY_MODE, (int)strlen(code), code, ETX, CR);
+        len = snprintf(body, sizeof body, "BQ0000%c%04d%s%c%c", BARCODE_ENTRY_MODE, (int)strlen(code), code, ETX, CR);
+        printf("BQ barcode %s\n", code);
+    }
     reply[0] = STX;
     sprintf((char *)reply + 1, "%04d", len);
     memcpy(reply + 5, body, (size_t)len);
-    printf("BQ barcode %s\n", code);
     return 5 + len;
 }
 
